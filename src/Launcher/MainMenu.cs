@@ -467,7 +467,7 @@ namespace Launcher
             settings.WC3Settings["IsFastMenu"] = LauncherSettings["IsFastMenu"];
             settings.WC3Settings["IsRemoveMapSizeLimit"] = LauncherSettings["IsRemoveMapSizeLimit"];
 
-            settings.WESettings["InstallPath"] = DictionaryEx.Get<string>(WorldEditorSettings, "InstallPath").Length > 0 ? WorldEditorSettings["InstallPath"] : settings.WC3Settings["InstallPath"];
+            settings.WESettings["InstallPath"] = DictionaryEx.Get<string>(WorldEditorSettings, "InstallPath").Length > 0 ? WorldEditorSettings["InstallPath"] : settings.WESettings["InstallPath"];
             settings.WESettings["LaunchArgs"] = LauncherSettings["LOADEDMAP"]; // Opens Map
             settings.WESettings["IsLoadLibrary"] = LauncherSettings["IsLoadLibrary"];
             settings.WESettings["IsDevMode"] = LauncherSettings["IsDevMode"];
@@ -488,7 +488,7 @@ namespace Launcher
             if (DictionaryEx.Get<bool>(LauncherSettings, "IsLaunch") ||
                 DictionaryEx.Get<bool>(WorldEditorSettings, "IsLaunch"))
             {
-                if (DictionaryEx.Get<bool>(LauncherSettings, "IsLaunch"))
+                if (!DictionaryEx.Get<bool>(WorldEditorSettings, "IsLaunch"))
                 {
                     LaunchGame(settings);
                 }
@@ -624,7 +624,7 @@ namespace Launcher
                     filePath = "";
                     // If we are in old EXE mode, we need to restart...
                     string exe = System.Reflection.Assembly.GetExecutingAssembly().Location;
-                    string exe2 = Path.GetFileNameWithoutExtension(exe);
+                    string exe2 = Path.GetFileName(exe);
 
                     exe2 = exe2.Replace("Old", "");
 
@@ -646,7 +646,7 @@ namespace Launcher
             string s = GetLaunchData(args);
             try
             {
-                bool hasPipe = Directory.GetFiles(@"\\.\pipe\").Contains(@"\\.\pipe\UjAPI_App");
+                bool hasPipe = Environment.OSVersion.Platform == PlatformID.Win32NT && Directory.GetFiles(@"\\.\pipe\").Contains(@"\\.\pipe\UjAPI_App");
                 if (hasPipe)
                 {
                     using (NamedPipeClientStream client = new NamedPipeClientStream(
