@@ -448,7 +448,7 @@ namespace Launcher
 
             if (DictionaryEx.Get<bool>(LauncherSettings, "IsStartMinimised"))
             {
-                WindowState = FormWindowState.Minimized;
+                BeginInvoke((Action)(() => WindowState = FormWindowState.Minimized));
             }
 
             if (DictionaryEx.Get<bool>(LauncherSettings, "IsHideToTray"))
@@ -990,7 +990,7 @@ namespace Launcher
                 TrayMinimise();
             }
 
-            if (WindowState == FormWindowState.Normal)
+            if (WindowState == FormWindowState.Normal && Visible)
             {
                 TrayMaximise();
             }
