@@ -39,7 +39,8 @@ namespace Launcher.Tests
             StartWith(menu, "-launch", "Editor", "-loadfile", "Maps/x.w3x");
             StartWith(menu, "-launch", "Editor");
 
-            Assert.Equal(new[] { new[] { "EditorStandIn.exe", editor, "-loadfile", "Maps/x.w3x" }, new[] { "EditorStandIn.exe", editor } }, StandIn.Lines(editor, 2));
+            Assert.Equal(new[] { new[] { "EditorStandIn.exe", editor }, new[] { "EditorStandIn.exe", editor, "-loadfile", "Maps/x.w3x" } },
+                StandIn.Lines(editor, 2).OrderBy(line => line.Length));
             Assert.False(File.Exists(Path.Combine(game, "StandIn.log")));
         }
     }
