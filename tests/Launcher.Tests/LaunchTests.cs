@@ -13,6 +13,7 @@ namespace Launcher.Tests
             MainMenu menu = Ui.NewMainMenu($"[WARCRAFT]\nInstallPath={folder}/GameStandIn.exe\nAddCommandLine=true\nCommandLineArgs=-opengl\nIsWindow=true\n");
 
             Ui.Run(() => Ui.Get<Button>(menu, "BTWarcraftLaunch").PerformClick());
+            StandIn.Lines(folder, 1);
             Ui.Run(() => Ui.TrayItem(menu, "Launch Warcraft").PerformClick());
 
             string[][] lines = StandIn.Lines(folder, 2);
@@ -28,6 +29,7 @@ namespace Launcher.Tests
             MainMenu menu = Ui.NewMainMenu($"[WORLD_EDITOR]\nInstallPath={folder}/EditorStandIn.exe\nAddCommandLine=true\nCommandLineArgs=-loadfile Maps/y.w3x\n");
 
             Ui.Run(() => Ui.Get<Button>(menu, "BTWELaunch").PerformClick());
+            StandIn.Lines(folder, 1);
             Ui.Run(() => Ui.TrayItem(menu, "Launch World Editor").PerformClick());
 
             string[][] lines = StandIn.Lines(folder, 2);

@@ -26,8 +26,9 @@ namespace Launcher.Tests
             Thread thread = new Thread(() => typeof(MainMenu).Assembly.EntryPoint.Invoke(null, null)) { IsBackground = true };
             thread.SetApartmentState(ApartmentState.STA);
             thread.Start();
-            Until(() => MainMenu.Instance != null && MainMenu.Instance.IsHandleCreated);
-            MainMenu menu = MainMenu.Instance;
+            // MainMenu's static members make a form: they are first touched on the program's own thread.
+            Until(() => Application.OpenForms.OfType<MainMenu>().Any());
+            MainMenu menu = Application.OpenForms.OfType<MainMenu>().First();
             Until(() => (bool)menu.Invoke((Func<bool>)(() => menu.Visible)));
             return menu;
         }
