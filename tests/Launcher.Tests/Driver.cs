@@ -6,7 +6,8 @@ namespace Launcher.Tests
 {
     /// <summary>
     /// Runs the launcher through Program.Main in a process of its own, as "Launcher.Tests.exe Yes" or
-    /// "... No": answers its update question so, and writes the notes it showed to standard output.
+    /// "... No" and the launcher's options: answers its update question so, and writes the notes it
+    /// showed, and its main window's state two seconds after the start, to standard output.
     /// </summary>
     internal static class Driver
     {
@@ -24,6 +25,14 @@ namespace Launcher.Tests
                     Console.Out.Flush();
                     form.DialogResult = answer;
                 });
+                Timer report = new Timer { Interval = 2000 };
+                report.Tick += (o, a) =>
+                {
+                    report.Stop();
+                    Console.WriteLine("State: " + MainMenu.Instance.WindowState);
+                    Console.Out.Flush();
+                };
+                report.Start();
             };
             Application.Idle += onIdle;
             typeof(MainMenu).Assembly.EntryPoint.Invoke(null, null);

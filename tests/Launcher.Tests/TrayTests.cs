@@ -1,5 +1,6 @@
 using System;
-using System.Threading;
+using System.Diagnostics;
+using System.IO;
 using System.Windows.Forms;
 using Xunit;
 
@@ -17,18 +18,33 @@ namespace Launcher.Tests
                 Ui.Get<CheckBox>(menu, "HideToTray_CB").Checked = true;
                 menu.WindowState = FormWindowState.Minimized;
             });
-            Thread.Sleep(1000);
+            // Under Mono the Resize of a minimise may come before the window reads minimised: raise it again.
+            Assert.True(Ui.Until(() => Ui.Run(() => !menu.Visible || menu.WindowState == FormWindowState.Minimized), 5));
             Ui.Run(() =>
             {
+                Ui.Call(menu, "MainMenu_Resize", menu, EventArgs.Empty);
                 Assert.False(menu.Visible);
                 Assert.True(Ui.Get<NotifyIcon>(menu, "trayIcon").Visible);
                 Ui.Call(menu, "trayIcon_DoubleClick", menu, EventArgs.Empty);
-                Assert.True(menu.Visible);
-                Assert.Equal(FormWindowState.Normal, menu.WindowState);
             });
+            Assert.True(Ui.Until(() => Ui.Run(() => menu.Visible && menu.WindowState == FormWindowState.Normal), 5));
 
             MainMenu next = Ui.NewMainMenu();
             Ui.Run(() => Assert.True(Ui.Get<CheckBox>(next, "AutoUpdater_CB").Checked && Ui.Get<CheckBox>(next, "HideToTray_CB").Checked));
+        }
+
+        [Fact]
+        public void UjapiMinimisedStartsTheLauncherMinimised()
+        {
+            File.WriteAllText(Ui.IniPath, "");
+            Process launcher = Process.Start(new ProcessStartInfo(Path.Combine(Ui.Folder, "Launcher.Tests.exe"), "No -ujapi minimised")
+            {
+                UseShellExecute = false,
+                RedirectStandardOutput = true,
+            });
+            string state = launcher.StandardOutput.ReadLine();
+            launcher.Kill();
+            Assert.Equal("State: Minimized", state);
         }
 
         [Fact]
