@@ -23,13 +23,26 @@ namespace Launcher.Tests
         private static MainMenu StartProgram()
         {
             File.Delete(IniPath);
-            Thread thread = new Thread(() => typeof(MainMenu).Assembly.EntryPoint.Invoke(null, null)) { IsBackground = true };
-            thread.SetApartmentState(ApartmentState.STA);
-            thread.Start();
-            // MainMenu's static members make a form: they are first touched on the program's own thread.
-            Until(() => Application.OpenForms.OfType<MainMenu>().Any());
-            MainMenu menu = Application.OpenForms.OfType<MainMenu>().First();
-            Until(() => (bool)menu.Invoke((Func<bool>)(() => menu.Visible)));
+            MainMenu menu = null;
+            // Nothing of Windows Forms is touched from another thread until the program's window is up.
+            using (ManualResetEventSlim shown = new ManualResetEventSlim())
+            {
+                Thread thread = new Thread(() =>
+                {
+                    EventHandler onIdle = null;
+                    onIdle = (sender, e) =>
+                    {
+                        Application.Idle -= onIdle;
+                        menu = MainMenu.Instance;
+                        shown.Set();
+                    };
+                    Application.Idle += onIdle;
+                    typeof(MainMenu).Assembly.EntryPoint.Invoke(null, null);
+                }) { IsBackground = true };
+                thread.SetApartmentState(ApartmentState.STA);
+                thread.Start();
+                shown.Wait(TimeSpan.FromSeconds(60));
+            }
             return menu;
         }
 
