@@ -15,10 +15,8 @@ namespace Launcher.Tests
         private static void Main(string[] args)
         {
             DialogResult answer = (DialogResult)Enum.Parse(typeof(DialogResult), args[0]);
-            EventHandler onIdle = null;
-            onIdle = (sender, e) =>
+            Ui.WhenIdle(() =>
             {
-                Application.Idle -= onIdle;
                 Ui.WhenShown<UpdateCheckerForm>(form =>
                 {
                     Console.WriteLine("Notes: " + form.Controls.OfType<TextBox>().Single().Text);
@@ -33,8 +31,7 @@ namespace Launcher.Tests
                     Console.Out.Flush();
                 };
                 report.Start();
-            };
-            Application.Idle += onIdle;
+            });
             typeof(MainMenu).Assembly.EntryPoint.Invoke(null, null);
         }
     }

@@ -29,14 +29,11 @@ namespace Launcher.Tests
             {
                 Thread thread = new Thread(() =>
                 {
-                    EventHandler onIdle = null;
-                    onIdle = (sender, e) =>
+                    WhenIdle(() =>
                     {
-                        Application.Idle -= onIdle;
                         menu = MainMenu.Instance;
                         shown.Set();
-                    };
-                    Application.Idle += onIdle;
+                    });
                     typeof(MainMenu).Assembly.EntryPoint.Invoke(null, null);
                 }) { IsBackground = true };
                 thread.SetApartmentState(ApartmentState.STA);
@@ -44,6 +41,18 @@ namespace Launcher.Tests
                 shown.Wait(TimeSpan.FromSeconds(60));
             }
             return menu;
+        }
+
+        /// <summary> Runs the action once, when the calling thread's message loop first goes idle. </summary>
+        public static void WhenIdle(Action action)
+        {
+            EventHandler onIdle = null;
+            onIdle = (sender, e) =>
+            {
+                Application.Idle -= onIdle;
+                action();
+            };
+            Application.Idle += onIdle;
         }
 
         public static T Run<T>(Func<T> func) => (T)First.Value.Invoke(func);
