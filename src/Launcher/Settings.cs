@@ -16,7 +16,7 @@ namespace Launcher
 
         private static readonly string ConfigPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Launcher.ini");
 
-        private IniFile m_Config = new IniFile();
+        private IniFile m_Config;
 
         /// <summary> Section a settings dialog reads and writes: WARCRAFT or WORLD_EDITOR. </summary>
         public string Command { get; set; }
