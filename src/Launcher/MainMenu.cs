@@ -453,7 +453,7 @@ namespace Launcher
 
             if (DictionaryEx.Get<bool>(LauncherSettings, "IsHideToTray"))
             {
-                TrayMinimise();
+                BeginInvoke((Action)TrayMinimise);
             }
 
             settings.WC3Settings["LaunchArgs"] += $"{LauncherSettings["LaunchArgs"].ToString()}";
@@ -792,6 +792,7 @@ namespace Launcher
         /// <param name="e"></param>
         private void MainMenu_Load(object sender, EventArgs e)
         {
+            if (m_ProcessPath != null) return; // Mono raises Load again when it makes the window's handle anew: run once per window.
             try
             {
                 m_ProcessPath = Assembly.GetExecutingAssembly().GetName();
@@ -932,6 +933,7 @@ namespace Launcher
                 }
                 PipeReaderThread.Abort();
             }
+            trayIcon.Visible = false;
             Environment.Exit(0);
         }
 

@@ -13,12 +13,17 @@ static class Program
     {
         string exe = Assembly.GetExecutingAssembly().Location;
         string line = string.Join("\t", new[] { Path.GetFileName(exe), Environment.CurrentDirectory }.Concat(args));
+        string log = Path.Combine(Path.GetDirectoryName(exe), "StandIn.log");
         // Another stand-in started at the same time may be writing: try again until the log is free.
+        // Mono doesn't keep a file's sharing between processes, so a lock file made anew guards the log.
         for (int tries = 0; ; tries++)
         {
             try
             {
-                File.AppendAllText(Path.Combine(Path.GetDirectoryName(exe), "StandIn.log"), line + Environment.NewLine);
+                using (new FileStream(log + ".lock", FileMode.CreateNew, FileAccess.Write, FileShare.None, 1, FileOptions.DeleteOnClose))
+                {
+                    File.AppendAllText(log, line + Environment.NewLine);
+                }
                 return;
             }
             catch (IOException) when (tries < 50)

@@ -7,7 +7,8 @@ namespace Launcher.Tests
     /// <summary>
     /// Runs the launcher through Program.Main in a process of its own, as "Launcher.Tests.exe Yes" or
     /// "... No" and the launcher's options: answers its update question so, and writes the notes it
-    /// showed, and its main window's state two seconds after the start, to standard output.
+    /// showed, and its main window's state two seconds after the start, to standard output. After
+    /// that it clicks the tray menu's items that standard input names, one a line.
     /// </summary>
     internal static class Driver
     {
@@ -29,6 +30,14 @@ namespace Launcher.Tests
                     report.Stop();
                     Console.WriteLine("State: " + MainMenu.Instance.WindowState);
                     Console.Out.Flush();
+                    System.Threading.SynchronizationContext ui = System.Threading.SynchronizationContext.Current;
+                    new System.Threading.Thread(() =>
+                    {
+                        for (string item; (item = Console.ReadLine()) != null;)
+                        {
+                            ui.Post(state => Ui.TrayItem(MainMenu.Instance, item).PerformClick(), null);
+                        }
+                    }) { IsBackground = true }.Start();
                 };
                 report.Start();
             });

@@ -28,6 +28,7 @@ namespace Launcher.Tests
                 Ui.Call(menu, "trayIcon_DoubleClick", menu, EventArgs.Empty);
             });
             Assert.True(Ui.Until(() => Ui.Run(() => menu.Visible && menu.WindowState == FormWindowState.Normal), 5));
+            Ui.Run(() => Assert.Matches(@"^Version: \d+\.\d+\.\d+\.\d+$", Ui.Get<Label>(menu, "LVersion").Text));
 
             MainMenu next = Ui.NewMainMenu();
             Ui.Run(() => Assert.True(Ui.Get<CheckBox>(next, "AutoUpdater_CB").Checked && Ui.Get<CheckBox>(next, "HideToTray_CB").Checked));
@@ -54,9 +55,31 @@ namespace Launcher.Tests
             Ui.Run(() =>
             {
                 Ui.Call(tray, "ProcessStartUp", (object)new[] { "Launcher.exe", "-ujapi", "tray" });
+            });
+            Ui.Run(() =>
+            {
                 Assert.False(tray.Visible);
                 Assert.True(Ui.Get<NotifyIcon>(tray, "trayIcon").Visible);
             });
+        }
+
+        [Fact]
+        public void UjapiTrayStartLaunchesOnceAndTheTrayCloseEndsTheLauncher()
+        {
+            string folder = StandIn.NewFolder();
+            File.WriteAllText(Ui.IniPath, $"[WARCRAFT]\nInstallPath={folder}/GameStandIn.exe\n");
+            Process launcher = Process.Start(new ProcessStartInfo(Path.Combine(Ui.Folder, "Launcher.Tests.exe"), "No -ujapi tray -window -loadfile Maps/x.w3x")
+            {
+                UseShellExecute = false,
+                RedirectStandardInput = true,
+                RedirectStandardOutput = true,
+            });
+            launcher.StandardOutput.ReadLine();
+            launcher.StandardInput.WriteLine("Close");
+
+            Assert.True(launcher.WaitForExit(30000));
+            Assert.Equal(0, launcher.ExitCode);
+            Assert.Equal(new[] { new[] { "GameStandIn.exe", folder, "-window", "-loadfile", "Maps/x.w3x" } }, StandIn.Lines(folder, 1));
         }
     }
 }
