@@ -32,6 +32,7 @@ namespace WFELite
         public uint KeyAllKeys_code(int max)
         {
             uint code = 0;
+            uint key = 0;
 
             // Reset on every call so it always counts only the keys seen by the latest scan.
             latestkeycount = 0;
@@ -62,13 +63,13 @@ namespace WFELite
                             code += 164;
                             break;
                         case (int)Keys.RMenu:
-                            code += 164;
+                            code += 165;
                             break;
                         default:
-                            // Only the first plain key found fills the low byte; later ones still
-                            // count toward max but add nothing.
-                            if ((code & 0xFF) == 0)
-                                code += (uint)i;
+                            // Only the first plain key found is added; later ones still count
+                            // toward max but add nothing.
+                            if (key == 0)
+                                key = (uint)i;
                             break;
                     }
 
@@ -77,7 +78,7 @@ namespace WFELite
                 }
             }
 
-            return code;
+            return code + key;
         }
 
         /// <summary>
@@ -118,7 +119,7 @@ namespace WFELite
                             str = System.Enum.GetName(typeof(Keys), i);
                             if (str.Length > 1)
                             {
-                                if (str[0] == 'D') //for key like D1
+                                if (str[0] == 'D' && char.IsDigit(str[1])) //for key like D1
                                     str = str.Substring(1); //remove the D
                             }
                             break;
