@@ -13,6 +13,7 @@ using System.Net;
 using System.Reflection;
 using System.Runtime.InteropServices;
 using System.Security.AccessControl;
+using System.Security.Principal;
 using System.Text;
 using System.Text.RegularExpressions;
 using System.Threading;
@@ -317,7 +318,7 @@ namespace Launcher
                             break;
                         case "-datadir":
                         case "-loadfile":
-                            string mode = string.Format($"{found} \"{line.Substring(line.IndexOf(" ") + 1)}\" ");
+                            string mode = $"{found} \"{line.Substring(line.IndexOf(" ") + 1)}\" ";
                             if (found == "-loadfile")
                             {
                                 LauncherSettings["IsLaunch"] = true;
@@ -326,7 +327,7 @@ namespace Launcher
                             LauncherSettings["LaunchArgs"] += mode;
                             break;
                         case "-gametype":
-                            string modeType = string.Format($"{pString} {line.Substring(line.IndexOf(" ") + 1)} ");
+                            string modeType = $"{pString} {line.Substring(line.IndexOf(" ") + 1)} ";
                             LauncherSettings["LaunchArgs"] += modeType;
                             break;
                         default:
@@ -514,7 +515,7 @@ namespace Launcher
                 try
                 {
                     PipeSecurity pipeSecurity = new PipeSecurity();
-                    pipeSecurity.AddAccessRule(new PipeAccessRule("Everyone", PipeAccessRights.ReadWrite, AccessControlType.Allow));
+                    pipeSecurity.AddAccessRule(new PipeAccessRule(new SecurityIdentifier(WellKnownSidType.WorldSid, null), PipeAccessRights.ReadWrite, AccessControlType.Allow));
 
                     Server = new NamedPipeServerStream("UjAPI_App", PipeDirection.In, 100, PipeTransmissionMode.Message, PipeOptions.None, 0, 0, pipeSecurity);
                     Server.WaitForConnection();
@@ -551,11 +552,12 @@ namespace Launcher
                     s.Contains("-gamepath") ||
                     s.Contains("-editorpath"))
                 {
-                    LaunchData += s + " ";
+                    LaunchData += "\n" + s;
                     continue;
                 }
 
-                LaunchData += s + "\n";
+                // An option starts a line of its own and its values follow it on that line.
+                LaunchData += (s.StartsWith("-") ? "\n" : " ") + s;
             }
 
             return LaunchData;
@@ -602,20 +604,22 @@ namespace Launcher
 
                         try
                         {
-                            using (Stream writeStream = new FileStream(completeFileName, FileMode.Open))
+                            // A file that is there but can't be opened is in use: it is left as it is.
+                            if (File.Exists(completeFileName))
                             {
-                                writeStream.Close();
+                                using (Stream writeStream = new FileStream(completeFileName, FileMode.Open))
+                                {
+                                    writeStream.Close();
+                                }
                             }
                         }
                         catch
                         {
                             continue;
                         }
-                        finally
-                        {
-                            Directory.CreateDirectory(Path.GetDirectoryName(completeFileName));
-                            file.ExtractToFile(completeFileName, true);
-                        }
+
+                        Directory.CreateDirectory(Path.GetDirectoryName(completeFileName));
+                        file.ExtractToFile(completeFileName, true);
                     }
 
                     archive.Dispose();
@@ -775,6 +779,11 @@ namespace Launcher
 
                 client.DownloadFileCompleted += new AsyncCompletedEventHandler(delegate (object s, AsyncCompletedEventArgs e)
                 {
+                    if (e.Error != null || e.Cancelled)
+                    {
+                        updaterForm.Close();
+                        return;
+                    }
                     updaterForm.SetProgressFinished();
                     Thread.Sleep(1000);
                     updater.Start();
@@ -877,7 +886,7 @@ namespace Launcher
             }
             catch (Exception ee)
             {
-                MessageBox.Show(string.Format($"[ERROR]: MainMenu_Load\nMessage:\n{ee.Message}\nstackTrace:\n{ee.StackTrace}"));
+                MessageBox.Show($"[ERROR]: MainMenu_Load\nMessage:\n{ee.Message}\nstackTrace:\n{ee.StackTrace}");
             }
         }
 

@@ -54,7 +54,7 @@ namespace Launcher.Tests
             MainMenu tray = Ui.NewMainMenu("");
             Ui.Run(() =>
             {
-                Ui.Call(tray, "ProcessStartUp", (object)new[] { "Launcher.exe", "-ujapi", "tray" });
+                Ui.Call(tray, "ProcessStartUp", (object)new[] { "Launcher.exe", "-ujapi", "dev", "tray" });
             });
             Ui.Run(() =>
             {
