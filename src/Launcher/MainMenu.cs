@@ -541,7 +541,7 @@ namespace Launcher
             string LaunchData = "";
             foreach (string s in args)
             {
-                if (s.Contains("-loadfile") ||
+                if (s.StartsWith("-") && (s.Contains("-loadfile") ||
                     s.Contains("-datadir") ||
                     s.Contains("-gametype") ||
                     s.Contains("-ujapi") ||
@@ -550,7 +550,7 @@ namespace Launcher
                     s.Contains("-as") ||
                     s.Contains("-launch") ||
                     s.Contains("-gamepath") ||
-                    s.Contains("-editorpath"))
+                    s.Contains("-editorpath")))
                 {
                     LaunchData += "\n" + s;
                     continue;
@@ -580,7 +580,7 @@ namespace Launcher
             if (Array.IndexOf(args, "-justdoupdate") > -1)
             {
                 string filePath = $"UjAPI_Update.zip";
-                ZipArchive archive = ZipFile.Open(filePath, ZipArchiveMode.Read);
+                using (ZipArchive archive = ZipFile.Open(filePath, ZipArchiveMode.Read))
                 if (archive != null)
                 {
                     string extractPath = Path.GetDirectoryName(Application.ExecutablePath);
@@ -781,6 +781,7 @@ namespace Launcher
                 {
                     if (e.Error != null || e.Cancelled)
                     {
+                        File.Delete(downloadPath);
                         updaterForm.Close();
                         return;
                     }

@@ -19,10 +19,10 @@ namespace Launcher.Tests
             string other = StandIn.NewFolder();
             MainMenu menu = Ui.NewMainMenu($"[WARCRAFT]\nInstallPath={folder}/GameStandIn.exe\n");
 
-            StartWith(menu, "-window", "-loadfile", "Maps/x.w3x");
+            StartWith(menu, "-window", "-loadfile", "Maps/{x}.w3x");
             StartWith(menu, "-gamepath", other + "/GameStandIn.exe", "-launch");
 
-            Assert.Equal(new[] { new[] { "GameStandIn.exe", folder, "-window", "-loadfile", "Maps/x.w3x" } }, StandIn.Lines(folder, 1));
+            Assert.Equal(new[] { new[] { "GameStandIn.exe", folder, "-window", "-loadfile", "Maps/{x}.w3x" } }, StandIn.Lines(folder, 1));
             Assert.Equal(new[] { new[] { "GameStandIn.exe", other } }, StandIn.Lines(other, 1));
             Settings settings = Ui.Get<Settings>(menu, "m_Settings");
             Assert.Equal($"{folder}/GameStandIn.exe", settings.WC3Settings["InstallPath"]);
@@ -36,10 +36,10 @@ namespace Launcher.Tests
             string editor = StandIn.NewFolder();
             MainMenu menu = Ui.NewMainMenu($"[WARCRAFT]\nInstallPath={game}/GameStandIn.exe\n[WORLD_EDITOR]\nInstallPath={editor}/EditorStandIn.exe\n");
 
-            StartWith(menu, "-launch", "Editor", "-loadfile", "Maps/x.w3x");
+            StartWith(menu, "-launch", "Editor", "-loadfile", "Maps/x-assault.w3x");
             StartWith(menu, "-launch", "Editor");
 
-            Assert.Equal(new[] { new[] { "EditorStandIn.exe", editor }, new[] { "EditorStandIn.exe", editor, "-loadfile", "Maps/x.w3x" } },
+            Assert.Equal(new[] { new[] { "EditorStandIn.exe", editor }, new[] { "EditorStandIn.exe", editor, "-loadfile", "Maps/x-assault.w3x" } },
                 StandIn.Lines(editor, 2).OrderBy(line => line.Length));
             Assert.False(File.Exists(Path.Combine(game, "StandIn.log")));
         }

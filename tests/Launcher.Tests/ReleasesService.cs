@@ -50,8 +50,11 @@ namespace Launcher.Tests
 
         public void Dispose()
         {
-            process.Kill();
-            process.WaitForExit();
+            if (!process.HasExited)
+            {
+                process.Kill();
+                process.WaitForExit();
+            }
         }
     }
 }

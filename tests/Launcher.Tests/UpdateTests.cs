@@ -29,7 +29,7 @@ namespace Launcher.Tests
         }
 
         [Fact]
-        public void CheckForUpdatesShowsANewerReleaseAndNoChangesNothing()
+        public void CheckForUpdatesShowsANewerReleaseAndNoOrAFailedDownloadChangesNothing()
         {
             string shown = null;
             MainMenu menu = Ui.NewMainMenu("");
@@ -46,6 +46,14 @@ namespace Launcher.Tests
                     form.DialogResult = DialogResult.No;
                 });
                 Assert.Equal("Better things", shown);
+
+                // Yes, then a download that fails: the launcher stays as it is.
+                Ui.Click<UpdateCheckerForm>(menu, "CheckForUpdatesB", form =>
+                {
+                    service.Dispose();
+                    form.DialogResult = DialogResult.Yes;
+                });
+                Assert.True(Ui.Until(() => Ui.Run(() => !Application.OpenForms.OfType<UpdateDownloaderForm>().Any())));
             }
 
             Ui.Click<UpdateCheckerForm>(menu, "CheckForUpdatesB", form => shown = "shown while stopped");
