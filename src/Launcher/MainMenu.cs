@@ -541,21 +541,6 @@ namespace Launcher
             string LaunchData = "";
             foreach (string s in args)
             {
-                if (s.StartsWith("-") && (s.Contains("-loadfile") ||
-                    s.Contains("-datadir") ||
-                    s.Contains("-gametype") ||
-                    s.Contains("-ujapi") ||
-                    s.Contains("-jass") ||
-                    s.Contains("-lua") ||
-                    s.Contains("-as") ||
-                    s.Contains("-launch") ||
-                    s.Contains("-gamepath") ||
-                    s.Contains("-editorpath")))
-                {
-                    LaunchData += "\n" + s;
-                    continue;
-                }
-
                 // An option starts a line of its own and its values follow it on that line.
                 LaunchData += (s.StartsWith("-") ? "\n" : " ") + s;
             }
