@@ -30,7 +30,7 @@ namespace Launcher
         public bool IsClosing { get; private set; }
 
         public bool IsDebug { get; private set; }
-        private AssemblyName m_ProcessPath;
+        private AssemblyName m_AssemblyName;
 
         public bool IsStartup { get => m_IsStartup; private set => m_IsStartup = value; }
         private bool m_IsStartup = true;
@@ -295,9 +295,9 @@ namespace Launcher
             while (!reader.EndOfStream)
             {
                 string line = reader.ReadLine();
-                int lineLastIndex = line.IndexOf(" ");
-                string pString = line.Substring(0, lineLastIndex > 0 ? lineLastIndex : line.Length);
-                string found = pString.ToLower();
+                int firstSpaceIndex = line.IndexOf(" ");
+                string option = line.Substring(0, firstSpaceIndex > 0 ? firstSpaceIndex : line.Length);
+                string found = option.ToLower();
 
                 if (wc3Modes.Keys.ToList().Contains(found))
                 {
@@ -327,7 +327,7 @@ namespace Launcher
                             LauncherSettings["LaunchArgs"] += mode;
                             break;
                         case "-gametype":
-                            string modeType = $"{pString} {line.Substring(line.IndexOf(" ") + 1)} ";
+                            string modeType = $"{option} {line.Substring(line.IndexOf(" ") + 1)} ";
                             LauncherSettings["LaunchArgs"] += modeType;
                             break;
                         default:
@@ -613,15 +613,15 @@ namespace Launcher
                     filePath = "";
                     // If we are in old EXE mode, we need to restart...
                     string exe = System.Reflection.Assembly.GetExecutingAssembly().Location;
-                    string exe2 = Path.GetFileName(exe);
+                    string newExe = Path.GetFileName(exe);
 
-                    exe2 = exe2.Replace("Old", "");
+                    newExe = newExe.Replace("Old", "");
 
                     Process updater = new Process();
                     updater.StartInfo.UseShellExecute = true;
                     updater.StartInfo.Verb = "runas";
                     updater.StartInfo.WorkingDirectory = Path.GetDirectoryName(System.Windows.Forms.Application.ExecutablePath);
-                    updater.StartInfo.FileName = exe2;
+                    updater.StartInfo.FileName = newExe;
                     updater.StartInfo.Arguments = "";
 
                     updater.Start();
@@ -683,12 +683,12 @@ namespace Launcher
             HideToTray_CB.Checked = config.GetSetting(Settings.UJAPISection, "IsHideToTray", false);
 
             string exe = System.Reflection.Assembly.GetExecutingAssembly().Location;
-            string exe2 = Path.GetFileNameWithoutExtension(exe) + "Old.exe";
+            string oldExe = Path.GetFileNameWithoutExtension(exe) + "Old.exe";
 
             // Remove left over update blarb
             try
             {
-                File.Delete(exe2);
+                File.Delete(oldExe);
             }
             catch (Exception)
             {
@@ -714,7 +714,7 @@ namespace Launcher
             {
                 gitReleaseData = new GitHubAPI.ReleaseData("https://github.com", "ValvaZo", "UjAPI");
 
-                if (gitReleaseData.FileVersion > m_ProcessPath.Version)
+                if (gitReleaseData.FileVersion > m_AssemblyName.Version)
                 {
                     result = 1;
                 }
@@ -734,11 +734,11 @@ namespace Launcher
                 }
 
                 byte[] exeBytes = File.ReadAllBytes(exe);
-                File.WriteAllBytes(exe2, exeBytes);
+                File.WriteAllBytes(oldExe, exeBytes);
 
                 Process updater = new Process();
                 updater.StartInfo.WorkingDirectory = Path.GetDirectoryName(System.Windows.Forms.Application.ExecutablePath);
-                updater.StartInfo.FileName = exe2;
+                updater.StartInfo.FileName = oldExe;
                 updater.StartInfo.Arguments = "-justdoupdate";
                 updater.StartInfo.UseShellExecute = true;
                 updater.StartInfo.Verb = "runas";
@@ -787,12 +787,12 @@ namespace Launcher
         /// <param name="e"></param>
         private void MainMenu_Load(object sender, EventArgs e)
         {
-            if (m_ProcessPath != null) return; // Mono raises Load again when it makes the window's handle anew: run once per window.
+            if (m_AssemblyName != null) return; // Mono raises Load again when it makes the window's handle anew: run once per window.
             try
             {
-                m_ProcessPath = Assembly.GetExecutingAssembly().GetName();
+                m_AssemblyName = Assembly.GetExecutingAssembly().GetName();
 
-                Process[] AllAppProcesses = Process.GetProcessesByName(m_ProcessPath.Name);
+                Process[] AllAppProcesses = Process.GetProcessesByName(m_AssemblyName.Name);
                 Process CurrentProcess = System.Diagnostics.Process.GetCurrentProcess();
 
                 bool IsMultiProcess = false;
@@ -807,7 +807,7 @@ namespace Launcher
                 }
 
 
-                string[] ExcecuctableArgs = Environment.GetCommandLineArgs();
+                string[] ExecutableArgs = Environment.GetCommandLineArgs();
                 if (forceAdmin && !IsMultiProcess && !ProcessAPI.IsAdministrator())
                 {
                     ProcessStartInfo startInfo = new ProcessStartInfo(CurrentProcess.MainModule.FileName)
@@ -816,7 +816,7 @@ namespace Launcher
                         Verb = "runas",
                     };
 
-                    foreach (string s in ExcecuctableArgs)
+                    foreach (string s in ExecutableArgs)
                     {
                         startInfo.Arguments += " \"" + Regex.Replace(s, @"(\\*)""", @"$1$1\""") + "\"";
                     }
@@ -837,7 +837,7 @@ namespace Launcher
 
                 // Inspects command args that has been passed to this Launcher (No other spawned sub-processes). [False if not found or error happened]
                 // Processes multi chained launch.
-                if (ProcessStartUp(ExcecuctableArgs))
+                if (ProcessStartUp(ExecutableArgs))
                 {
                     // We are doing Server send over ergo close this process since Main entry instance should have precedence.
                     Close();
@@ -856,7 +856,7 @@ namespace Launcher
                 {
                 }
 
-                LVersion.Text += m_ProcessPath.Version.ToString(4);
+                LVersion.Text += m_AssemblyName.Version.ToString(4);
 
                 if (IsMultiProcess)
                 {
