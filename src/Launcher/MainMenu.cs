@@ -457,7 +457,7 @@ namespace Launcher
                 BeginInvoke((Action)TrayMinimise);
             }
 
-            settings.WC3Settings["LaunchArgs"] += $"{LauncherSettings["LaunchArgs"].ToString()}";
+            settings.WC3Settings["LaunchArgs"] += $"{LauncherSettings["LaunchArgs"]}";
             settings.WC3Settings["InstallPath"] = DictionaryEx.Get<string>(LauncherSettings, "InstallPath").Length > 0 ? LauncherSettings["InstallPath"] : settings.WC3Settings["InstallPath"];
             settings.WC3Settings["IsCommandLine"] = LauncherSettings["IsCommandLine"];
             settings.WC3Settings["IsMultiWindow"] = LauncherSettings["IsMultiWindow"];
@@ -500,7 +500,7 @@ namespace Launcher
             }
 
 
-                IsStartup = IsStartup && !IsStartup ? false : false;
+            IsStartup = false;
         }
 
         /// <summary>
@@ -564,7 +564,7 @@ namespace Launcher
 
             if (Array.IndexOf(args, "-justdoupdate") > -1)
             {
-                string filePath = $"UjAPI_Update.zip";
+                string filePath = "UjAPI_Update.zip";
                 using (ZipArchive archive = ZipFile.Open(filePath, ZipArchiveMode.Read))
                 if (archive != null)
                 {
@@ -658,8 +658,7 @@ namespace Launcher
 
             try
             {
-                Encoding encoding = Encoding.UTF8;
-                using (MemoryStream stream = new MemoryStream(encoding.GetBytes(s)))
+                using (MemoryStream stream = new MemoryStream(Encoding.UTF8.GetBytes(s)))
                 {
                     using (StreamReader reader = new StreamReader(stream))
                     {
@@ -722,7 +721,6 @@ namespace Launcher
 
             if (result > 0)
             {
-                string newVersion = gitReleaseData.FileVersion.ToString(4);
                 string changelog = gitReleaseData.WhatsNew.Replace("\t", string.Empty);
 
                 UpdateCheckerForm updateUI = new UpdateCheckerForm();
@@ -748,7 +746,7 @@ namespace Launcher
                 if (download_url == null)
                     return; // Something Strange Happen!
 
-                string downloadPath = $"UjAPI_Update.zip";
+                string downloadPath = "UjAPI_Update.zip";
                 if (File.Exists(downloadPath))
                 {
                     File.Delete(downloadPath);
