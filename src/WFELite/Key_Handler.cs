@@ -25,8 +25,8 @@ namespace WFELite
         }
 
         /// <summary>
-        /// Returns one number for the held keys: the first plain key's code plus a fixed amount per
-        /// modifier. Holding A (65) and LCtrl (162) gives 227. No keys held, or max of zero or
+        /// Returns one number for the held keys: the first plain key's code plus the key code of each
+        /// held modifier. Holding A (65) and LCtrl (162) gives 227. No keys held, or max of zero or
         /// less, gives 0.
         /// </summary>
         public uint KeyAllKeys_code(int max)
@@ -48,22 +48,22 @@ namespace WFELite
                     switch (i)
                     {
                         case (int)Keys.LShiftKey:
-                            code += 160;
+                            code += (uint)Keys.LShiftKey;
                             break;
                         case (int)Keys.RShiftKey:
-                            code += 161;
+                            code += (uint)Keys.RShiftKey;
                             break;
                         case (int)Keys.LControlKey:
-                            code += 162;
+                            code += (uint)Keys.LControlKey;
                             break;
                         case (int)Keys.RControlKey:
-                            code += 163;
+                            code += (uint)Keys.RControlKey;
                             break;
                         case (int)Keys.LMenu:
-                            code += 164;
+                            code += (uint)Keys.LMenu;
                             break;
                         case (int)Keys.RMenu:
-                            code += 165;
+                            code += (uint)Keys.RMenu;
                             break;
                         default:
                             // Only the first plain key found is added; later ones still count
